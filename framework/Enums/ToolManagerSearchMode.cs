@@ -1,0 +1,9 @@
+namespace IXVANOR.Cam.GenericCamUI.Enums
+{
+    public enum ToolManagerSearchMode
+    {
+        ByToolId,
+        ByClassFilter,
+        FromTooList
+    }
+}
