@@ -1,6 +1,7 @@
 using Unity;
 using Prism.Events;
 using Prism.Regions;
+using System.Linq;
 using System.Windows.Forms;
 using IXVANOR.Cam.GenericCamUI.ClassFilterModule.Views;
 using IXVANOR.Cam.GenericCamUI.Constants;
@@ -107,11 +108,11 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
         private void DeactivateParameterFilterRegion()
         {
             var parameterFilterRegion = _regionManager.Regions[RegionNames.ParameterFilterRegion];
-            // The active views are deactivated one by one. With no active view, the loop does
-            // nothing.
+            // The active views are deactivated one by one, from a copy, as deactivating changes the
+            // region's collection. With no active view, the loop does nothing.
             var activeViews = _regionManager.Regions[RegionNames.ParameterFilterRegion].ActiveViews;
 
-            foreach (var view in activeViews)
+            foreach (var view in activeViews.ToList())
             {
                 parameterFilterRegion.Deactivate(view);
             }

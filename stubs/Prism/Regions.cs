@@ -16,7 +16,7 @@ namespace Prism.Regions
         event EventHandler ActiveViewChanged;
 
         /// <summary>
-        /// A copy, so a caller may deactivate views while it walks it.
+        /// Live, as in the library: it changes as views are activated and deactivated.
         /// </summary>
         IEnumerable<object> ActiveViews { get; }
 
@@ -40,13 +40,13 @@ namespace Prism.Regions
     public class Region : IRegion
     {
         private readonly Dictionary<string, object> _views = new Dictionary<string, object>();
-        private object _activeView;
+        private readonly List<object> _activeViews = new List<object>();
 
         public event EventHandler ActiveViewChanged;
 
         public IEnumerable<object> ActiveViews
         {
-            get { return _activeView == null ? new object[0] : new[] { _activeView }; }
+            get { return _activeViews; }
         }
 
         public void Add(object view, string viewName)
@@ -67,21 +67,17 @@ namespace Prism.Regions
                 throw new ArgumentException("The view is not in the region.", nameof(view));
             }
 
-            SetActiveView(view);
+            _activeViews.Clear();
+            _activeViews.Add(view);
+            ActiveViewChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void Deactivate(object view)
         {
-            if (view == _activeView)
+            if (_activeViews.Remove(view))
             {
-                SetActiveView(null);
+                ActiveViewChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        private void SetActiveView(object view)
-        {
-            _activeView = view;
-            ActiveViewChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }
