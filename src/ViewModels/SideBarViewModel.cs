@@ -77,32 +77,32 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
         {
             // The tool ID search view shares the class filter region with the class filter and
             // tool list filter views. Activating one of them is how the others are replaced.
-            var toolIdSearchRegion = _regionManager.Regions[RegionNames.ClassFilterRegion];
-            var returnValue = toolIdSearchRegion.GetView(typeof(ToolIdSearchView).Name) as ToolIdSearchView;
+            var classFilterRegion = _regionManager.Regions[RegionNames.ClassFilterRegion];
+            var toolIdSearchView = classFilterRegion.GetView(typeof(ToolIdSearchView).Name) as ToolIdSearchView;
 
             // Views are created lazily and registered under their type name, so later clicks reuse
             // the same instance and keep its state instead of adding duplicates.
-            if (returnValue == null)
+            if (toolIdSearchView == null)
             {
-                returnValue = _unityContainer.Resolve<ToolIdSearchView>();
-                toolIdSearchRegion.Add(returnValue, typeof(ToolIdSearchView).Name);
+                toolIdSearchView = _unityContainer.Resolve<ToolIdSearchView>();
+                classFilterRegion.Add(toolIdSearchView, typeof(ToolIdSearchView).Name);
             }
 
-            toolIdSearchRegion.Activate(returnValue);
+            classFilterRegion.Activate(toolIdSearchView);
         }
 
         private void ActivateToolListFilterView()
         {
-            var toolListFilterRegion = _regionManager.Regions[RegionNames.ClassFilterRegion];
-            var returnValue = toolListFilterRegion.GetView(typeof(ToolListFilterView).Name) as ToolListFilterView;
+            var classFilterRegion = _regionManager.Regions[RegionNames.ClassFilterRegion];
+            var toolListFilterView = classFilterRegion.GetView(typeof(ToolListFilterView).Name) as ToolListFilterView;
 
-            if (returnValue == null)
+            if (toolListFilterView == null)
             {
-                returnValue = _unityContainer.Resolve<ToolListFilterView>();
-                toolListFilterRegion.Add(returnValue, typeof(ToolListFilterView).Name);
+                toolListFilterView = _unityContainer.Resolve<ToolListFilterView>();
+                classFilterRegion.Add(toolListFilterView, typeof(ToolListFilterView).Name);
             }
 
-            toolListFilterRegion.Activate(returnValue);
+            classFilterRegion.Activate(toolListFilterView);
         }
 
         private void DeactivateParameterFilterRegion()
@@ -110,9 +110,7 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
             var parameterFilterRegion = _regionManager.Regions[RegionNames.ParameterFilterRegion];
             // The active views are deactivated one by one, from a copy, as deactivating changes the
             // region's collection. With no active view, the loop does nothing.
-            var activeViews = _regionManager.Regions[RegionNames.ParameterFilterRegion].ActiveViews;
-
-            foreach (var view in activeViews.ToList())
+            foreach (var view in parameterFilterRegion.ActiveViews.ToList())
             {
                 parameterFilterRegion.Deactivate(view);
             }
@@ -121,45 +119,45 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
         private void ActivateClassFilterView()
         {
             var classFilterRegion = _regionManager.Regions[RegionNames.ClassFilterRegion];
-            var returnValue = classFilterRegion.GetView(typeof(ClassFilterView).Name) as ClassFilterView;
+            var classFilterView = classFilterRegion.GetView(typeof(ClassFilterView).Name) as ClassFilterView;
 
-            if (returnValue == null)
+            if (classFilterView == null)
             {
-                returnValue = _unityContainer.Resolve<ClassFilterView>();
-                classFilterRegion.Add(returnValue, typeof(ClassFilterView).Name);
+                classFilterView = _unityContainer.Resolve<ClassFilterView>();
+                classFilterRegion.Add(classFilterView, typeof(ClassFilterView).Name);
             }
 
-            classFilterRegion.Activate(returnValue);
+            classFilterRegion.Activate(classFilterView);
         }
 
         private void ActivateParameterFilterView()
         {
             var parameterFilterRegion = _regionManager.Regions[RegionNames.ParameterFilterRegion];
-            var returnValue = parameterFilterRegion.GetView(typeof(ParameterFilterView).Name) as ParameterFilterView;
+            var parameterFilterView = parameterFilterRegion.GetView(typeof(ParameterFilterView).Name) as ParameterFilterView;
 
-            if (returnValue == null)
+            if (parameterFilterView == null)
             {
-                returnValue = _unityContainer.Resolve<ParameterFilterView>();
-                parameterFilterRegion.Add(returnValue, typeof(ParameterFilterView).Name);
+                parameterFilterView = _unityContainer.Resolve<ParameterFilterView>();
+                parameterFilterRegion.Add(parameterFilterView, typeof(ParameterFilterView).Name);
             }
 
-            parameterFilterRegion.Activate(returnValue);
+            parameterFilterRegion.Activate(parameterFilterView);
         }
 
         private void ActivateToolListResultView()
         {
             // The tool list result view lives in the parameter filter region, where it takes the
             // place of the parameter filter view.
-            var toolListResultRegion = _regionManager.Regions[RegionNames.ParameterFilterRegion];
-            var returnValue = toolListResultRegion.GetView(typeof(ToolListResultView).Name) as ToolListResultView;
+            var parameterFilterRegion = _regionManager.Regions[RegionNames.ParameterFilterRegion];
+            var toolListResultView = parameterFilterRegion.GetView(typeof(ToolListResultView).Name) as ToolListResultView;
 
-            if (returnValue == null)
+            if (toolListResultView == null)
             {
-                returnValue = _unityContainer.Resolve<ToolListResultView>();
-                toolListResultRegion.Add(returnValue, typeof(ToolListResultView).Name);
+                toolListResultView = _unityContainer.Resolve<ToolListResultView>();
+                parameterFilterRegion.Add(toolListResultView, typeof(ToolListResultView).Name);
             }
 
-            toolListResultRegion.Activate(returnValue);
+            parameterFilterRegion.Activate(toolListResultView);
         }
     }
 }
