@@ -23,7 +23,7 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
     {
         private readonly GenericCamContext _genericCamContext;
         private readonly ICamDataRepository _camDataRepository;
-        private SystemInformationForm _systemInformation;
+        private SystemInformationForm _systemInformationForm;
 
         private string _labelDatabaseServer;
         public string LabelDatabaseServer
@@ -130,19 +130,19 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
         {
             // The first call builds the form and loads its labels once, so the data shown is never
             // refreshed after that.
-            if (_systemInformation == null)
+            if (_systemInformationForm == null)
             {
                 ConfigureSystemInformationForm(parentForm);
             }
 
             // The button works as a toggle: a visible window is hidden, a hidden one is shown.
-            if (_systemInformation.Visible == true)
+            if (_systemInformationForm.Visible == true)
             {
                 CloseSystemInformationForm();
             }
             else
             {
-                _systemInformation.Visible = true;
+                _systemInformationForm.Visible = true;
                 // Focus is handed back to the main form, so showing the information window does
                 // not leave it as the active window.
                 parentForm.Activate();
@@ -151,38 +151,35 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
 
         private void ConfigureSystemInformationForm(Form parentForm)
         {
-            _systemInformation = new SystemInformationForm(this);
+            _systemInformationForm = new SystemInformationForm(this);
             ConfigureLabels();
             // Setting the owner keeps the window above the main form and minimises it along with
             // the main form.
-            _systemInformation.Owner = parentForm;
+            _systemInformationForm.Owner = parentForm;
             // The window is placed 10 px in from the parent's left edge, with its bottom 45 px
             // above the parent's bottom edge. For example, a parent at Y=100 with height 800 and a
             // window of height 200 gives Y = 100 + 800 - 200 - 45 = 655. The same formula runs on
             // show, on parent move and on parent resize, so all three must be changed together.
-            _systemInformation.VisibleChanged += (sender, args) =>
+            _systemInformationForm.VisibleChanged += (sender, args) =>
             {
-                _systemInformation.StartPosition = FormStartPosition.Manual;
-                var location =
+                _systemInformationForm.StartPosition = FormStartPosition.Manual;
+                _systemInformationForm.Location =
                     new Point(parentForm.DesktopLocation.X + 10,
-                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformation.Height - 45);
-                _systemInformation.Location = location;
+                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformationForm.Height - 45);
             };
 
             parentForm.Move += (sender, args) =>
             {
-                var location =
+                _systemInformationForm.Location =
                     new Point(parentForm.DesktopLocation.X + 10,
-                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformation.Height - 45);
-                _systemInformation.Location = location;
+                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformationForm.Height - 45);
             };
 
             parentForm.Resize += (sender, args) =>
             {
-                var location =
+                _systemInformationForm.Location =
                     new Point(parentForm.DesktopLocation.X + 10,
-                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformation.Height - 45);
-                _systemInformation.Location = location;
+                        (parentForm.DesktopLocation.Y + parentForm.Height) - _systemInformationForm.Height - 45);
             };
         }
 
@@ -218,8 +215,8 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
                 // Each semicolon-separated part is searched for "USER ID=", case-insensitively,
                 // and the text after those 8 characters is kept. For example, "Data Source=x;User
                 // Id=abc" gives "abc". When several parts match, the last one wins.
-                var userId = systemInfo.ConnectionString.Split(';');
-                foreach (var value in userId)
+                var connectionStringParts = systemInfo.ConnectionString.Split(';');
+                foreach (var value in connectionStringParts)
                 {
                     var index = value.IndexOf("USER ID=", StringComparison.OrdinalIgnoreCase);
                     if (index > -1)
@@ -233,8 +230,8 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
             // one taken from ConnectionString.
             if (!string.IsNullOrEmpty(systemInfo.CadDestination))
             {
-                var userId = systemInfo.CadDestination.Split(';');
-                foreach (var value in userId)
+                var cadDestinationParts = systemInfo.CadDestination.Split(';');
+                foreach (var value in cadDestinationParts)
                 {
                     var index = value.IndexOf("USER ID=", StringComparison.OrdinalIgnoreCase);
                     if (index > -1)
@@ -293,8 +290,7 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
 
             // The generic plugin version is read from the assembly that defines
             // OpenSystemInformationFormEvent.
-            var genericPlugInVersion = typeof(OpenSystemInformationFormEvent).Assembly.GetName().Version;
-            LabelGenericPluginVersion = genericPlugInVersion.ToString();
+            LabelGenericPluginVersion = typeof(OpenSystemInformationFormEvent).Assembly.GetName().Version.ToString();
 
             LabelGenericPluginName = StringConstants.GenericPluginFrameworkName;
         }
@@ -305,9 +301,9 @@ namespace IXVANOR.Cam.GenericCamUI.SideBarModule.ViewModels
         /// </summary>
         public void CloseSystemInformationForm()
         {
-            if (_systemInformation != null)
+            if (_systemInformationForm != null)
             {
-                _systemInformation.Visible = false;
+                _systemInformationForm.Visible = false;
             }
         }
     }
